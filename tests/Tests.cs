@@ -1,0 +1,36 @@
+using System.IO;
+using Xunit;
+
+namespace ZalleDor
+{
+	public class Tests
+	{
+		// A temp folder holding the settings folder and the other logger's folder beside it
+		static string Folders()
+		{
+			string Root = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+			MainWorker.userPathSettings = Path.Combine(Root, "NC-QSO-Party");
+			Directory.CreateDirectory(MainWorker.userPathSettings);
+			Directory.CreateDirectory(Path.Combine(Root, "ACLog"));
+			return Path.Combine(Root, "ACLog");
+		}
+
+		[Fact]
+		public void WatchListIsOpenedAndSearched()
+		{
+			File.WriteAllText(Path.Combine(Folders(), "WatchList.txt"), "K1ABC,Old friend\n\nW2XYZ,Rare county\n");
+			WatchList.OpenWatchListFile();
+			Assert.Equal(2, WatchListRecords.WatchlistRecords.Count);
+			Assert.Equal("Rare county", WatchList.SearchWatchList("W2XYZ"));
+			Assert.True(WatchList.SearchWatchListBool("K1ABC"));
+			Assert.Equal("", WatchList.SearchWatchList("N0NE"));
+			Assert.False(WatchList.SearchWatchListBool("N0NE"));
+
+			// With no folder of the other logger the list is left as it was
+			MainWorker.userPathSettings = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName(), "NC-QSO-Party");
+			WatchList.OpenWatchListFile();
+			Assert.True(WatchList.SearchWatchListBool("K1ABC"));
+		}
+
+	}
+}
