@@ -32,5 +32,14 @@ namespace ZalleDor
 			Assert.True(WatchList.SearchWatchListBool("K1ABC"));
 		}
 
+		[Fact]
+		public void CallIsCheckedAgainstUserList()
+		{
+			Folders();
+			Assert.False(LoTWUsers.CheckIfInList("K1ABC"));
+			File.WriteAllText(Path.Combine(MainWorker.userPathSettings, "lotw-user-activity.csv"), "W2XYZ,2026-12-01,10:00:00\nK1ABC,2026-12-02,11:00:00\n");
+			Assert.True(LoTWUsers.CheckIfInList("K1ABC"));
+			Assert.False(LoTWUsers.CheckIfInList("N0NE"));
+		}
 	}
 }
