@@ -27,7 +27,7 @@ namespace ZalleDor
 
 			try
 			{
-				// Clearing inside the try means a failed read can leave a partial list.
+				// Clearing inside the try means a failed read leaves the list empty.
 				WatchListRecords.WatchlistRecords.Clear();
 				if (ApplicationPath.FileExists(WatchListPath) == true)
 				{
@@ -35,12 +35,11 @@ namespace ZalleDor
 					{
 						VariablesWatchListRecords wlrec = new VariablesWatchListRecords();
 						
-						// Each line needs at least two fields; a line without a comma throws,
-						// shows the message and stops loading the rest.
+						// A line without a comma is a call with no description.
 						List<string> ParsedResults = StringFunctions.ParseCommaDelimitedData(Line);
 
 						wlrec.Call = ParsedResults[0];
-						wlrec.Description = ParsedResults[1];
+						wlrec.Description = ParsedResults.Count > 1 ? ParsedResults[1] : "";
 						WatchListRecords.WatchlistRecords.Add(wlrec);
 						
 					}

@@ -18,9 +18,9 @@ namespace ZalleDor
 		[Fact]
 		public void WatchListIsOpenedAndSearched()
 		{
-			File.WriteAllText(Path.Combine(Folders(), "WatchList.txt"), "K1ABC,Old friend\n\nW2XYZ,Rare county\n");
+			File.WriteAllText(Path.Combine(Folders(), "WatchList.txt"), "K1ABC,Old friend\n\nN3QQQ\nW2XYZ,Rare county\n");
 			WatchList.OpenWatchListFile();
-			Assert.Equal(2, WatchListRecords.WatchlistRecords.Count);
+			Assert.Equal(3, WatchListRecords.WatchlistRecords.Count);
 			Assert.Equal("Rare county", WatchList.SearchWatchList("W2XYZ"));
 			Assert.True(WatchList.SearchWatchListBool("K1ABC"));
 			Assert.Equal("", WatchList.SearchWatchList("N0NE"));
